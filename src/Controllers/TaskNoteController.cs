@@ -44,10 +44,7 @@ namespace Milkify.Controllers
 
 		private void EditTaskNote()
 		{
-			// A direct cast is used because Execute already verified the parameter type before
-			// these commands could be bound.
-			NavigateToTaskNoteParameter param = (NavigateToTaskNoteParameter)Context.CommandParameter;
-			Redirect( "TaskNoteEdit", "EditTaskNote", param );
+			Redirect( "TaskNoteEdit", "EditTaskNote", Context.CommandParameter );
 		}
 
 		private void DeleteTaskNote()
