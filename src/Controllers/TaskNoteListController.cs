@@ -54,8 +54,7 @@ namespace Milkify.Controllers
 		{
 			// The task is passed on unchanged, because the edit controller expects a task for
 			// "AddTaskNote".
-			Task task = Context.CommandParameter as Task;
-			this.Redirect( "TaskNoteEdit", "AddTaskNote", task );		
+			Redirect( "TaskNoteEdit", "AddTaskNote", Context.CommandParameter );
 		}
 
 		/// <summary>
