@@ -41,8 +41,7 @@ namespace Milkify.Controllers
 				if( param == null )
 					throw new InvalidOperationException( "No task note parameter was given." );
 
-				TaskNoteViewData viewData = new TaskNoteViewData( param.TaskNote );
-				mView.ViewData = viewData;
+				mView.ViewData = new TaskNoteViewData( param.TaskNote );
 				ViewContainer.NavigateToView( mView );
 			}
 			else if( Context.CommandName == "AddTaskNote" )

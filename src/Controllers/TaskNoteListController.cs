@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Input;
 using IronCow;
 using Milkify.Data;
 using Milkify.Input;
@@ -31,18 +30,14 @@ namespace Milkify.Controllers
 		/// </summary>
 		public override void Execute()
 		{
-			// The commands are built before the task check but only bound to the view after it
-			// succeeds.
-			ICommand addTaskNote = new DecoupledCommand( AddTaskNote );
-			ICommand navigateToTaskNote = new DecoupledCommand<TaskNote>( NavigateToTaskNote );
 			Task task = Context.CommandParameter as Task;
 			if( task == null )
 				throw new InvalidOperationException( "No task was given for which to display the list of notes." );
 			// The view data wraps the task's own notes collection, so notes added or deleted by
 			// the other controllers reach this list.
 			TaskNoteListViewData viewData = new TaskNoteListViewData( task.Notes );
-			viewData.AddTaskNoteCommand = addTaskNote;
-			viewData.NavigateToTaskNoteCommand = navigateToTaskNote;
+			viewData.AddTaskNoteCommand = new DecoupledCommand( AddTaskNote );
+			viewData.NavigateToTaskNoteCommand = new DecoupledCommand<TaskNote>( NavigateToTaskNote );
 			mView.ViewData = viewData;
 			ViewContainer.NavigateToView( mView );
 		}
